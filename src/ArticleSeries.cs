@@ -1,0 +1,110 @@
+using System.CodeDom.Compiler;
+using System.Linq;
+
+namespace Nornelia.MitaVik.Graphql.Client;
+
+[GeneratedCode("ZeroQL", "8.0.0.0")]
+[global::ZeroQL.GraphQLType("ArticleSeries")]
+public class ArticleSeries
+{
+	[global::System.Text.Json.Serialization.JsonPropertyName("Artikl")]
+	[global::System.Obsolete("This property is for internal use only. Do not use it directly. It maybe be removed in the future releases.")]
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public global::Nornelia.MitaVik.Graphql.Client.Article? __Artikl { get; set; }
+	/// <param name="selector">Projects the values of this field into a new form.</param>
+	[global::ZeroQL.GraphQLName("Artikl")]
+	public T? Artikl<T>(global::System.Func<global::Nornelia.MitaVik.Graphql.Client.Article, T>? selector = null)
+	{
+		return __Artikl != null ? selector!(__Artikl!) : default(T);
+	}
+
+	[global::ZeroQL.GraphQLName("Artikl_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Artikl_ID")]
+	public global::ZeroQL.ID? Artikl_ID { get; set; }
+
+	[global::System.Text.Json.Serialization.JsonPropertyName(@"AttachmentList")]
+	[global::System.Obsolete("This property is for internal use only. Do not use it directly. It maybe be removed in the future releases.")]
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public global::Nornelia.MitaVik.Graphql.Client.Attachment[]? __AttachmentList { get; set; }
+	/// <param name="selector">Projects the values of this field into a new form.</param>
+	[global::ZeroQL.GraphQLName("AttachmentList")]
+	public T[]? AttachmentList<T>(global::System.Func<global::Nornelia.MitaVik.Graphql.Client.Attachment, T>? selector = null)
+	{
+		return __AttachmentList?.Select(o => o != null ? selector!(o) : default!).ToArray();
+	}
+
+	[global::ZeroQL.GraphQLName("Create_Date")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Create_Date")]
+	public global::System.DateTimeOffset? Create_Date { get; set; }
+
+	[global::ZeroQL.GraphQLName("Create_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Create_ID")]
+	public global::ZeroQL.ID? Create_ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Datum")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Datum")]
+	public global::System.DateTimeOffset? Datum { get; set; }
+
+	[global::ZeroQL.GraphQLName("Deleted")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Deleted")]
+	public bool? Deleted { get; set; }
+
+	[global::ZeroQL.GraphQLName("Group_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Group_ID")]
+	public global::ZeroQL.ID? Group_ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Hidden")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Hidden")]
+	public bool? Hidden { get; set; }
+
+	[global::ZeroQL.GraphQLName("ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("ID")]
+	public global::ZeroQL.ID? ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Kod")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Kod")]
+	public string? Kod { get; set; }
+
+	[global::ZeroQL.GraphQLName("Locked")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Locked")]
+	public bool? Locked { get; set; }
+
+	[global::ZeroQL.GraphQLName("Modify_Date")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Modify_Date")]
+	public global::System.DateTimeOffset? Modify_Date { get; set; }
+
+	[global::ZeroQL.GraphQLName("Modify_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Modify_ID")]
+	public global::ZeroQL.ID? Modify_ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Oznaceni")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Oznaceni")]
+	public string? Oznaceni { get; set; }
+
+	[global::ZeroQL.GraphQLName("Parent_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Parent_ID")]
+	public global::ZeroQL.ID? Parent_ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Poznamka")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Poznamka")]
+	public string? Poznamka { get; set; }
+
+	[global::System.Text.Json.Serialization.JsonPropertyName("Rada")]
+	[global::System.Obsolete("This property is for internal use only. Do not use it directly. It maybe be removed in the future releases.")]
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public global::Nornelia.MitaVik.Graphql.Client.NumericalSerie? __Rada { get; set; }
+	/// <param name="selector">Projects the values of this field into a new form.</param>
+	[global::ZeroQL.GraphQLName("Rada")]
+	public T? Rada<T>(global::System.Func<global::Nornelia.MitaVik.Graphql.Client.NumericalSerie, T>? selector = null)
+	{
+		return __Rada != null ? selector!(__Rada!) : default(T);
+	}
+
+	[global::ZeroQL.GraphQLName("Rada_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Rada_ID")]
+	public global::ZeroQL.ID? Rada_ID { get; set; }
+
+	[global::ZeroQL.GraphQLName("Root_ID")]
+	[global::System.Text.Json.Serialization.JsonPropertyName("Root_ID")]
+	public global::ZeroQL.ID? Root_ID { get; set; }
+}

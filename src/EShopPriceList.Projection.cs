@@ -1,0 +1,106 @@
+#pragma warning disable CS0618
+#nullable enable
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using ZeroQL;
+using ZeroQL.Json;
+using ZeroQL.Client;
+using ZeroQL.Execution;
+using ZeroQL.Internal;
+
+namespace Nornelia.MitaVik.Graphql.Client;
+
+/// <summary>
+/// Obchod: Ceník<br />
+/// 
+/// </summary>
+[GraphQLType( "EShopPriceList" )]
+[System.CodeDom.Compiler.GeneratedCode( "ZeroQL", "8.0.0.0" )]
+public class EShopPriceList
+{
+	[JsonPropertyName( "AttachmentList" )]
+	[System.Obsolete( "This property is for internal use only. Do not use it directly. It maybe be removed in the future releases." )]
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public Attachment[]? __AttachmentList { get; set; }
+
+	[GraphQLName( "AttachmentList" )]
+	public T[]? AttachmentList<T>(Func<Attachment, T>? selector = default)
+		=> __AttachmentList?.Select( o => o is null ? default! : selector!(o) ).ToArray();
+
+	[JsonPropertyName( "Cenik" )]
+	[System.Obsolete( "This property is for internal use only. Do not use it directly. It maybe be removed in the future releases." )]
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public PriceList? __Cenik { get; set; }
+
+	[GraphQLName( "Cenik" )]
+	public T? Cenik<T>(Func<PriceList, T>? selector = default)
+		=> __Cenik is null ? default : selector!(__Cenik);
+
+	[GraphQLName( "Cenik_ID" )]
+	[JsonPropertyName( "Cenik_ID" )]
+	public ID Cenik_ID { get; set; }
+
+	[GraphQLName( "Create_Date" )]
+	[JsonPropertyName( "Create_Date" )]
+	public DateTimeOffset? Create_Date { get; set; }
+
+	[GraphQLName( "Create_ID" )]
+	[JsonPropertyName( "Create_ID" )]
+	public ID Create_ID { get; set; }
+
+	[GraphQLName( "Deleted" )]
+	[JsonPropertyName( "Deleted" )]
+	public bool? Deleted { get; set; }
+
+	[JsonPropertyName( "ElektronickyObchodTypCeniku" )]
+	[System.Obsolete( "This property is for internal use only. Do not use it directly. It maybe be removed in the future releases." )]
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public EShopPriceListType? __ElektronickyObchodTypCeniku { get; set; }
+
+	[GraphQLName( "ElektronickyObchodTypCeniku" )]
+	public T? ElektronickyObchodTypCeniku<T>(Func<EShopPriceListType, T>? selector = default)
+		=> __ElektronickyObchodTypCeniku is null ? default : selector!(__ElektronickyObchodTypCeniku);
+
+	[GraphQLName( "ElektronickyObchodTypCeniku_ID" )]
+	[JsonPropertyName( "ElektronickyObchodTypCeniku_ID" )]
+	public ID ElektronickyObchodTypCeniku_ID { get; set; }
+
+	[GraphQLName( "Group_ID" )]
+	[JsonPropertyName( "Group_ID" )]
+	public ID Group_ID { get; set; }
+
+	[GraphQLName( "Hidden" )]
+	[JsonPropertyName( "Hidden" )]
+	public bool? Hidden { get; set; }
+
+	[GraphQLName( "ID" )]
+	[JsonPropertyName( "ID" )]
+	public ID ID { get; set; }
+
+	[GraphQLName( "Locked" )]
+	[JsonPropertyName( "Locked" )]
+	public bool? Locked { get; set; }
+
+	[GraphQLName( "Modify_Date" )]
+	[JsonPropertyName( "Modify_Date" )]
+	public DateTimeOffset? Modify_Date { get; set; }
+
+	[GraphQLName( "Modify_ID" )]
+	[JsonPropertyName( "Modify_ID" )]
+	public ID Modify_ID { get; set; }
+
+	[GraphQLName( "Nazev" )]
+	[JsonPropertyName( "Nazev" )]
+	public string Nazev { get; set; }
+
+	[GraphQLName( "Parent_ID" )]
+	[JsonPropertyName( "Parent_ID" )]
+	public ID Parent_ID { get; set; }
+
+	[GraphQLName( "Root_ID" )]
+	[JsonPropertyName( "Root_ID" )]
+	public ID Root_ID { get; set; }
+}
