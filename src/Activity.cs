@@ -3,13 +3,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text.Json.Serialization;
 using System;
-using ZeroQL.Json.JsonConverters;
-using ZeroQL.Json.JsonConverters.Fast;
-using ZeroQL.Json.Serialization;
-using ZeroQL.Json.Serialization.Fast;
 using ZeroQL;
 using ZeroQL.Json;
-using ZeroQL.Json.Serialization.Shared;
 
 
 #nullable enable // for internal types

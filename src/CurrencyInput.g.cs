@@ -1,8 +1,6 @@
 #pragma warning disable
 using System;
 using ZeroQL;
-using ZeroQL.Extensions;
-using ZeroQL.Infrastructure;
 using ZeroQL.Internal;
 using System.Runtime.CompilerServices;
 using System.Net.Http;

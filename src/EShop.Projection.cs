@@ -7,8 +7,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using ZeroQL;
 using ZeroQL.Json;
-using ZeroQL.Client;
-using ZeroQL.Execution;
 using ZeroQL.Internal;
 
 namespace Nornelia.MitaVik.Graphql.Client;

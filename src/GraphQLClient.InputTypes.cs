@@ -5,8 +5,6 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Extensions.Options;
 using ZeroQL;
-using ZeroQL.Diagnostics;
-using ZeroQL.Http;
 using ZeroQL.Internal;
 
 #nullable enable

@@ -6,7 +6,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using ZeroQL;
-using ZeroQL.QueryBuilder;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 

@@ -6,7 +6,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Collections.Immutable;
 using ZeroQL;
-using ZeroQL.Runtime;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable CS1591

@@ -14,7 +14,6 @@ using global::System.Diagnostics;
 using global::ZeroQL;
 using global::ZeroQL.Json;
 using global::ZeroQL.Internal;
-using global::ZeroQL.Json.Extensions;
 using ReceivedInvoiceInput = Nornelia.MitaVik.Graphql.Client.ReceivedInvoiceInput;
 using id = global::ZeroQL.ID;
 

@@ -14,7 +14,6 @@ namespace Nornelia.MitaVik.Graphql.Client
     using global::System.Threading;
     using global::System.Threading.Tasks;
     using global::ZeroQL;
-    using static global::ZeroQL.Internal.ExpressionHelpers;
 
     // - TYPES - //
 

@@ -5,7 +5,6 @@ namespace Nornelia.MitaVik.Graphql.Client;
 
 using System;
 using ZeroQL;
-using ZeroQL.Extensions;
 using System.Linq.Expressions;
 using System.Net.Http;
 using System.Text.Json.Serialization;

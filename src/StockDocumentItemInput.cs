@@ -4,10 +4,7 @@ using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using ZeroQL;
-using ZeroQL.Grouping;
 using ZeroQL.Json;
-using ZeroQL.Json.Serialization;
-using ZeroQL.Metadata;
 
 namespace Nornelia.MitaVik.Graphql.Client
 {

@@ -1,6 +1,5 @@
 #pragma warning disable CS0168, CS0219, CS0414, CS1591, CS8981
 #nullable enable
-using System = global::System;
 
 namespace Nornelia.MitaVik.Graphql.Client
 {
