@@ -72,7 +72,7 @@ public class Records
         }
         if (arguments.TryGetValue("ID", out var id))
         {
-            return Project(RecordsOf(name).Find(record => Same(record["ID"], id)), field);
+            return Project(Lookup(name, id), field);
         }
         var filter = arguments.GetValueOrDefault("Filter")?.GetValue<string>();
         var records = RecordsOf(name.EndsWith("ies") ? name[..^3] + "y" : name[..^1])
@@ -91,9 +91,11 @@ public class Records
         return records;
     }
 
+    private JsonObject? Lookup(string entity, JsonNode? id) =>
+        RecordsOf(entity).Find(record => Same(record["ID"], id));
+
     private JsonObject Find(string entity, JsonNode? id) =>
-        RecordsOf(entity).Find(record => Same(record["ID"], id))
-        ?? throw new ApiException($"{entity} with ID {id} does not exist.");
+        Lookup(entity, id) ?? throw new ApiException($"{entity} with ID {id} does not exist.");
 
     private static bool Same(JsonNode? left, JsonNode? right) =>
         string.Equals(left?.ToString(), right?.ToString(), StringComparison.OrdinalIgnoreCase);

@@ -86,7 +86,6 @@ internal sealed class QueryWriter : ExpressionVisitor
         null => "null",
         string text => JsonSerializer.Serialize(text, StringOptions),
         bool flag => flag ? "true" : "false",
-        ID id => Literal(id.Value),
         ZeroQLScalar scalar => Literal(scalar.Value),
         DateTimeOffset date => Literal(date.ToString("O", CultureInfo.InvariantCulture)),
         IFormattable number when value.GetType().IsPrimitive || value is decimal => number.ToString(null, CultureInfo.InvariantCulture),

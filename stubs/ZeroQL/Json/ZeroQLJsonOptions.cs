@@ -9,22 +9,13 @@ public static class ZeroQLJsonOptions
 {
     internal static JsonSerializerOptions Options { get; } = new()
     {
-        Converters = { new IDJsonConverter(), new StoredConvertersFactory() },
+        Converters = { new ZeroQLScalarJsonConverter<ID>(), new StoredConvertersFactory() },
     };
 
     /// <summary>
     /// Converters can be added only before the client first reads an answer.
     /// </summary>
     public static void Configure(Action<JsonSerializerOptions> configure) => configure(Options);
-
-    private sealed class IDJsonConverter : JsonConverter<ID>
-    {
-        public override ID Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
-            new(reader.GetString()!);
-
-        public override void Write(Utf8JsonWriter writer, ID value, JsonSerializerOptions options) =>
-            writer.WriteStringValue(value.Value);
-    }
 
     /// <summary>
     /// Looks the store up when a type is first met, so that converters registered by a module

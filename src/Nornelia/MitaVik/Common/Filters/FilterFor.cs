@@ -22,15 +22,6 @@ public static class FilterFor<T> where T : class
         IReadOnlyCollection<Guid> values,
         Func<Guid, ReadOnlySpan<char>> getClause)
     {
-        var text = new System.Text.StringBuilder();
-        foreach (var value in values)
-        {
-            if (text.Length > 0)
-            {
-                text.Append(separator);
-            }
-            text.Append(getClause(value));
-        }
-        return text.ToString();
+        return string.Join(separator, values.Select(value => getClause(value).ToString()));
     }
 }
